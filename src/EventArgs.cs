@@ -1,0 +1,35 @@
+using System.Runtime.Serialization;
+
+namespace WiimoteLib
+{
+	/// <summary>
+	/// Event that is fired when the Wiimote state has changed
+	/// </summary>
+	public delegate void WiimoteChangedEventHandler(object sender, WiimoteChangedEventArgs args);
+
+	/// <summary>
+	/// Event that is fired when a Wiimote extension in inserted or removed
+	/// </summary>
+	public delegate void WiimoteExtensionChangedEventHandler(object sender, WiimoteExtensionChangedEventArgs args);
+
+	/// <summary>
+	/// Event that is fired when connection with the Wiimote has been lost
+	/// </summary>
+	public delegate void WiimoteConnectionStateHandler(object sender, WiimoteConnectionStateArgs args);
+
+#pragma warning disable 1591 // missing XML comments warning
+	/// <summary>
+	/// DataContract serialization writes only members marked DataMember, so without that attribute
+	/// the flag would be dropped.
+	/// </summary>
+	[DataContract]
+	public struct IsConnected
+	{
+		/// <summary>
+		/// Defaults to false, so an unset value reads as disconnected.
+		/// </summary>
+		[DataMember]
+		public bool isConnected;
+	}
+#pragma warning restore 1591
+}
