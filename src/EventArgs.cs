@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace WiimoteLib
@@ -18,6 +19,32 @@ namespace WiimoteLib
 	public delegate void WiimoteConnectionStateHandler(object sender, WiimoteConnectionStateArgs args);
 
 #pragma warning disable 1591 // missing XML comments warning
+	/// <summary>
+	/// Passed to WiimoteChangedEventHandler; state holds the Wiimote's new state.
+	/// </summary>
+	public class WiimoteChangedEventArgs : EventArgs
+	{
+		public IsConnected state;
+
+		public WiimoteChangedEventArgs(IsConnected state)
+		{
+			this.state = state;
+		}
+	}
+
+	/// <summary>
+	/// Passed to WiimoteExtensionChangedEventHandler; inserted is false when the extension was removed.
+	/// </summary>
+	public class WiimoteExtensionChangedEventArgs : EventArgs
+	{
+		public bool inserted;
+
+		public WiimoteExtensionChangedEventArgs(bool inserted)
+		{
+			this.inserted = inserted;
+		}
+	}
+
 	/// <summary>
 	/// DataContract serialization writes only members marked DataMember, so without that attribute
 	/// the flag would be dropped.
